@@ -100,8 +100,12 @@ namespace SelbeTec
 
         protected override void OnClick(EventArgs e)
         {
-            // Clicking the control pauses or resumes the scrolling.
-            m_Timer.Enabled = !m_Timer.Enabled;
+            // Clicking the control pauses or resumes the scrolling; a right click only opens the
+            // context menu.
+            if ((e as MouseEventArgs)?.Button != MouseButtons.Right)
+            {
+                m_Timer.Enabled = !m_Timer.Enabled;
+            }
             base.OnClick(e);
         }
 
