@@ -29,6 +29,16 @@ namespace SelbeTec
             m_Timer.Tick += new System.EventHandler(Animate);
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            // The timer is stopped with the control, so it no longer ticks once the form is closed.
+            if (disposing)
+            {
+                m_Timer.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         public System.Drawing.Color SelbeTecColor1
         {
             set
@@ -61,8 +71,17 @@ namespace SelbeTec
             // tick rereads the file.
             if (sScrollText == null)
             {
-                // A missing or unreadable file at pfad throws here, inside the timer tick.
-                StreamReader rd = new StreamReader(pfad);
+                // A missing or unreadable file at pfad leaves the text null, so a later tick tries
+                // again.
+                StreamReader rd;
+                try
+                {
+                    rd = new StreamReader(pfad);
+                }
+                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                {
+                    return;
+                }
                 while (!rd.EndOfStream)
                 {
                     sScrollText += rd.ReadLine();
@@ -133,7 +152,18 @@ namespace SelbeTec
         internal void ChangeText(String path)
         {
             pfad = path;
-            StreamReader rd = new StreamReader(pfad);
+            StreamReader rd;
+            try
+            {
+                rd = new StreamReader(pfad);
+            }
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            {
+                // As in Animate, a missing or unreadable file leaves the text null for a later tick.
+                sScrollText = null;
+                this.Invalidate();
+                return;
+            }
             sScrollText = "" ;
             while (!rd.EndOfStream)
             {

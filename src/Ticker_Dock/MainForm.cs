@@ -62,16 +62,18 @@ namespace Ticker_Dock
 
         /// <summary>
         /// Shows the image at icon right of the ticker for "rechts", else left of it; show false
-        /// hides it.
+        /// hides it. A null icon or position was not picked and takes the one that was kept.
         /// </summary>
         internal void ShowPicture(string icon, string position, bool show)
         {
-            if (show == true)
+            icon = icon ?? this.icon;
+            position = position ?? this.position;
+            if (show == true && icon != null)
             {
                 this.pictureBox1.Image = Image.FromFile(icon);
                 this.pictureBox1.Dock = position == "rechts" ? DockStyle.Right : DockStyle.Left;
             }
-            this.pictureBox1.Visible = show;
+            this.pictureBox1.Visible = show && icon != null;
         }
 
         internal void changepanelcolour(Color farbe)

@@ -140,8 +140,7 @@ namespace Ticker_Dock
 
         private void IconPathTextBox_Click(object sender, EventArgs e)
         {
-            // The environment variable in this string is not expanded by this code.
-            this.PathIconDialog.InitialDirectory = @"C:\Benutzer\%USERNAME%";
+            this.PathIconDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.UserProfile);
             this.PathIconDialog.Filter = "Alle Bilder (*.*)|*.*|Icon (*.ico)|*.ico|Bild (*.jpg)|*.jpg|Bild (*.png)|*.png";
             this.PathIconDialog.Title = "Datei öffnen";
             this.PathIconDialog.FileName = "";
@@ -163,8 +162,8 @@ namespace Ticker_Dock
         /// </summary>
         private void AnzeigenCheckBox_CheckedChanged(object sender, EventArgs e)
         {
-            // Toggling the box does not set iconchanged, so on its own it is not applied by
-            // Übernehmen.
+            // Toggling the box alone is applied by Übernehmen, with the icon that was kept.
+            this.iconchanged = true;
             if (this.IconShow == true)
             {
                 this.IconShow = false;

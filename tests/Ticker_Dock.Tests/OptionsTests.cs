@@ -49,6 +49,13 @@ namespace Ticker_Dock.Tests
             return (string)typeof(SelbeTecCtrl).GetField("sScrollText", Privat).GetValue(ticker);
         }
 
+        static void NurAnzeigen(MainForm main)
+        {
+            Options options = Optionen(main);
+            Feld<CheckBox>(options, "AnzeigenCheckBox").Checked = true;
+            Klick(options, "UebernehmenButton");
+        }
+
         static string Icon()
         {
             string pfad = System.IO.Path.GetTempFileName();
@@ -110,13 +117,14 @@ namespace Ticker_Dock.Tests
         }
 
         [Fact]
-        public void UebernehmenShowsTheIconRightOrLeftOrHidesIt()
+        public void UebernehmenShowsTheIconRightOrLeftOrHidesItAlsoWithAnzeigenAlone()
         {
             using (MainForm main = Hauptfenster())
             {
                 PictureBox bild = Feld<PictureBox>(main, "pictureBox1");
+                NurAnzeigen(main);
                 Assert.False(bild.Visible);
-                foreach (string position in new[] { "rechts", "links", null })
+                foreach (string position in new[] { null, "links", "rechts" })
                 {
                     Options options = Optionen(main);
                     options.endicon = Icon();
@@ -134,6 +142,10 @@ namespace Ticker_Dock.Tests
                 Setze(versteckt, "iconchanged", true);
                 Klick(versteckt, "UebernehmenButton");
                 Assert.False(bild.Visible);
+
+                NurAnzeigen(main);
+                Assert.True(bild.Visible);
+                Assert.Equal(DockStyle.Right, bild.Dock);
             }
         }
 

@@ -93,7 +93,7 @@ namespace Ticker_Dock.Tests
         }
 
         [Fact]
-        public void ChangeTextLoadsAtOnceAndThrowsForAMissingFile()
+        public void ChangeTextLoadsAtOnceAndLeavesNoTextForAMissingFile()
         {
             Ticker ticker = new Ticker();
             string pfad = Datei("Zeile eins\nZeile zwei");
@@ -101,7 +101,10 @@ namespace Ticker_Dock.Tests
             Assert.Equal(pfad, ticker.pfad);
             Assert.Equal(Rotiert("Zeile eins ++++ Zeile zwei ++++ Zeile eins ++++ Zeile zwei ++++ ", 1), ticker.ScrollText);
 
-            Assert.Throws<FileNotFoundException>(() => ticker.ChangeText(pfad + ".fehlt"));
+            ticker.ChangeText(pfad + ".fehlt");
+            Assert.Null(ticker.ScrollText);
+            ticker.Tick();
+            Assert.Null(ticker.ScrollText);
         }
 
         [Fact]
