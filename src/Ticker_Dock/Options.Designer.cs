@@ -16,7 +16,7 @@ namespace Ticker_Dock
         private System.Windows.Forms.GroupBox PanelBox;
         private System.Windows.Forms.Button UebernehmenButton;
         private System.Windows.Forms.Button VerwerfenButton;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button FarbeButton;
         private SelbeTec.SelbeTecCtrl selbeTecCtrl1;
         private System.Windows.Forms.ColorDialog FontColorDialog;
         private SelbeTec.SelbeTecCtrl selbeTecCtrl2;
@@ -25,11 +25,11 @@ namespace Ticker_Dock
         private System.Windows.Forms.RadioButton IconPositionL_RadioButton;
         private System.Windows.Forms.TextBox IconPathTextBox;
         private System.Windows.Forms.CheckBox AnzeigenCheckBox;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button HintergrundfarbeButton;
         private System.Windows.Forms.Button SchriftButton;
         private System.Windows.Forms.FontDialog fontDialog1;
         private System.Windows.Forms.OpenFileDialog PathFileDialog;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button DateiButton;
         private System.Windows.Forms.TextBox DateiPfadTextBox;
         private System.Windows.Forms.OpenFileDialog PathIconDialog;
         private System.Windows.Forms.Button IconLoeschenButton;
@@ -58,12 +58,12 @@ namespace Ticker_Dock
         {
             this.FontBox = new System.Windows.Forms.GroupBox();
             this.DateiPfadTextBox = new System.Windows.Forms.TextBox();
-            this.button3 = new System.Windows.Forms.Button();
+            this.DateiButton = new System.Windows.Forms.Button();
             this.SchriftButton = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.FarbeButton = new System.Windows.Forms.Button();
             this.PanelBox = new System.Windows.Forms.GroupBox();
             this.IconLoeschenButton = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.HintergrundfarbeButton = new System.Windows.Forms.Button();
             this.AnzeigenCheckBox = new System.Windows.Forms.CheckBox();
             this.IconPositionR_RadioButton = new System.Windows.Forms.RadioButton();
             this.IconPositionL_RadioButton = new System.Windows.Forms.RadioButton();
@@ -85,9 +85,9 @@ namespace Ticker_Dock
             // 
             this.FontBox.Controls.Add(this.selbeTecCtrl2);
             this.FontBox.Controls.Add(this.DateiPfadTextBox);
-            this.FontBox.Controls.Add(this.button3);
+            this.FontBox.Controls.Add(this.DateiButton);
             this.FontBox.Controls.Add(this.SchriftButton);
-            this.FontBox.Controls.Add(this.button1);
+            this.FontBox.Controls.Add(this.FarbeButton);
             this.FontBox.Location = new System.Drawing.Point(13, 12);
             this.FontBox.Name = "FontBox";
             this.FontBox.Size = new System.Drawing.Size(259, 100);
@@ -104,15 +104,15 @@ namespace Ticker_Dock
             this.DateiPfadTextBox.TabIndex = 5;
 
             // 
-            // button3
+            // DateiButton
             // 
-            this.button3.Location = new System.Drawing.Point(4, 70);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(81, 23);
-            this.button3.TabIndex = 4;
-            this.button3.Text = "Datei ändern";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.textBox1_Click);
+            this.DateiButton.Location = new System.Drawing.Point(4, 70);
+            this.DateiButton.Name = "DateiButton";
+            this.DateiButton.Size = new System.Drawing.Size(81, 23);
+            this.DateiButton.TabIndex = 4;
+            this.DateiButton.Text = "Datei ändern";
+            this.DateiButton.UseVisualStyleBackColor = true;
+            this.DateiButton.Click += new System.EventHandler(this.DateiButton_Click);
             // 
             // SchriftButton
             // 
@@ -124,20 +124,20 @@ namespace Ticker_Dock
             this.SchriftButton.UseVisualStyleBackColor = true;
             this.SchriftButton.Click += new System.EventHandler(this.SchriftButton_Click);
             // 
-            // button1
+            // FarbeButton
             // 
-            this.button1.Location = new System.Drawing.Point(4, 42);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(130, 23);
-            this.button1.TabIndex = 1;
-            this.button1.Text = "Farbe ändern";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.FarbeButton.Location = new System.Drawing.Point(4, 42);
+            this.FarbeButton.Name = "FarbeButton";
+            this.FarbeButton.Size = new System.Drawing.Size(130, 23);
+            this.FarbeButton.TabIndex = 1;
+            this.FarbeButton.Text = "Farbe ändern";
+            this.FarbeButton.UseVisualStyleBackColor = true;
+            this.FarbeButton.Click += new System.EventHandler(this.FarbeButton_Click);
             // 
             // PanelBox
             // 
             this.PanelBox.Controls.Add(this.IconLoeschenButton);
-            this.PanelBox.Controls.Add(this.button2);
+            this.PanelBox.Controls.Add(this.HintergrundfarbeButton);
             this.PanelBox.Controls.Add(this.AnzeigenCheckBox);
             this.PanelBox.Controls.Add(this.IconPositionR_RadioButton);
             this.PanelBox.Controls.Add(this.IconPositionL_RadioButton);
@@ -162,15 +162,15 @@ namespace Ticker_Dock
             this.IconLoeschenButton.Click += new System.EventHandler(this.IconLoeschenButton_Click);
             // 
 
-            // button2
+            // HintergrundfarbeButton
             // 
-            this.button2.Location = new System.Drawing.Point(10, 69);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(142, 23);
-            this.button2.TabIndex = 5;
-            this.button2.Text = "Hintergrundfarbe ändern";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.HintergrundfarbeButton.Location = new System.Drawing.Point(10, 69);
+            this.HintergrundfarbeButton.Name = "HintergrundfarbeButton";
+            this.HintergrundfarbeButton.Size = new System.Drawing.Size(142, 23);
+            this.HintergrundfarbeButton.TabIndex = 5;
+            this.HintergrundfarbeButton.Text = "Hintergrundfarbe ändern";
+            this.HintergrundfarbeButton.UseVisualStyleBackColor = true;
+            this.HintergrundfarbeButton.Click += new System.EventHandler(this.HintergrundfarbeButton_Click);
             // 
             // AnzeigenCheckBox
             // 

@@ -46,7 +46,7 @@ namespace Ticker_Dock
             this.selbeTecCtrl2.SelbeTecColor1 = farbe;
             this.selbeTecCtrl2.SelbeTecColor2 = farbe;
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void FarbeButton_Click(object sender, EventArgs e)
         {
             DialogResult result = FontColorDialog.ShowDialog();
             Color farbe = FontColorDialog.Color;
@@ -116,7 +116,7 @@ namespace Ticker_Dock
             }
         }
 
-        internal void textBox1_Click(object sender, EventArgs e)
+        internal void DateiButton_Click(object sender, EventArgs e)
         {
 
             this.PathFileDialog.InitialDirectory = @"C:\";
@@ -209,7 +209,7 @@ namespace Ticker_Dock
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void HintergrundfarbeButton_Click(object sender, EventArgs e)
         {
             DialogResult result = PanelColorDialog.ShowDialog();
             Color farbe = PanelColorDialog.Color;
