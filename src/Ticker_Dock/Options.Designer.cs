@@ -17,7 +17,6 @@ namespace Ticker_Dock
         private System.Windows.Forms.Button UebernehmenButton;
         private System.Windows.Forms.Button VerwerfenButton;
         private System.Windows.Forms.Button FarbeButton;
-        private SelbeTec.SelbeTecCtrl selbeTecCtrl1;
         private System.Windows.Forms.ColorDialog FontColorDialog;
         private SelbeTec.SelbeTecCtrl selbeTecCtrl2;
         private System.Windows.Forms.Label IconLabel;

@@ -65,7 +65,6 @@ namespace Ticker_Dock
             {
                 this.endfarbe = this.selbeTecCtrl2.SelbeTecColor1;
             }
-            Convert.ToString(this.endfarbe);
             // The colour is always sent. Font, file, icon and panel colour are sent only when
             // their flags were set in this dialog session.
             this.main.changecolor(endfarbe, sender, e);
@@ -125,10 +124,9 @@ namespace Ticker_Dock
             this.PathFileDialog.FileName = "";
             this.PathFileDialog.RestoreDirectory = true;
             DialogResult result = this.PathFileDialog.ShowDialog();
-            String file = this.PathFileDialog.FileName;
             if (result == DialogResult.OK)
             {
-                this.endfile = file;
+                this.endfile = this.PathFileDialog.FileName;
                 // The path is set directly, so the preview keeps its already loaded text until
                 // that text is reset to null.
                 this.selbeTecCtrl2.pfad = this.endfile;
@@ -146,10 +144,9 @@ namespace Ticker_Dock
             this.PathIconDialog.FileName = "";
             this.PathIconDialog.RestoreDirectory = true;
             DialogResult result = this.PathIconDialog.ShowDialog();
-            String icon = this.PathIconDialog.FileName;
             if (result == DialogResult.OK)
             {
-                this.endicon = icon;
+                this.endicon = this.PathIconDialog.FileName;
                 this.iconchanged = true;
                 this.IconPathTextBox.Text = this.endicon;
             }
